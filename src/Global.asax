@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="TEST_SCCM_MVC_01.MvcApplication" Language="C#" %>
