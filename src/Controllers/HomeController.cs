@@ -1,0 +1,17 @@
+using System.Linq;
+using System.Web.Mvc;
+using TEST_SCCM_MVC_01.Models;
+
+namespace TEST_SCCM_MVC_01.Controllers
+{
+    public class HomeController : Controller
+    {
+        public ActionResult Index()
+        {
+            using (ColEntities db = new ColEntities())
+            {
+                return View(db.v_Collection.ToList());
+            }
+        }
+    }
+}
