@@ -26,4 +26,16 @@ public class HomeControllerTests
         Assert.Equal(10, lab.CollID);
         Assert.Null(lab.LastChangeTime);
     }
+
+    [Fact]
+    public void VariablesListsOnlyTheCollectionsVariables()
+    {
+        HomeController home = new HomeController();
+        IEnumerable<v_CollectionVariable> model = (IEnumerable<v_CollectionVariable>)((ViewResult)home.Variables("LAB00010")).Model;
+        v_CollectionVariable variable = model.Single();
+        Assert.Equal("OSDJoinPassword", variable.Name);
+        Assert.True(variable.IsMasked);
+
+        Assert.Empty((IEnumerable<v_CollectionVariable>)((ViewResult)home.Variables("SMS00002")).Model);
+    }
 }

@@ -13,5 +13,13 @@ namespace TEST_SCCM_MVC_01.Controllers
                 return View(db.v_Collection.ToList());
             }
         }
+
+        public ActionResult Variables(string id)
+        {
+            using (ColEntities db = new ColEntities())
+            {
+                return View(db.v_CollectionVariable.Where(v => v.CollectionID == id).ToList());
+            }
+        }
     }
 }
