@@ -14,7 +14,6 @@ public class EntityTests
 
         collection.Comment = "c";
         collection.Comment = null;
-        collection.OwnedByThisSite = null;
         Assert.Null(collection.Comment);
 
         v_CollectionVariable variable = v_CollectionVariable.Createv_CollectionVariable("SMS00001", "N", "V", false);

@@ -1,6 +1,4 @@
-using System;
 using System.Data.Entity.Core.Objects;
-using System.Data.Entity.Core.EntityClient;
 
 namespace TEST_SCCM_MVC_01.Models
 {
